@@ -10,12 +10,14 @@ public class TipsTests
 {
   static TipsData Tip(string title, string sentence) => new TipsData { tipsTitle = title, tipsSentence = sentence };
 
-  static TipsManager Manager(params TipsData[] tips)
+  static TipsList Tips(params TipsData[] tips)
   {
     var list = new TipsList();
     foreach (var tip in tips) list.Add(tip);
-    return new TipsManager { tipsDatas = list };
+    return list;
   }
+
+  static TipsManager Manager(params TipsData[] tips) => new TipsManager { tipsDatas = Tips(tips) };
 
   [Fact]
   public void TipKeepsTitleAndSentenceInTheNativeObject()
@@ -33,7 +35,7 @@ public class TipsTests
   {
     var manager = new TipsManager();
     Assert.Null(manager.tipsDatas);
-    manager.tipsDatas = Manager(Tip("Jump", "a"), Tip("Run", "b")).tipsDatas;
+    manager.tipsDatas = Tips(Tip("Jump", "a"), Tip("Run", "b"));
     Assert.Equal(2, manager.tipsDatas.Count);
   }
 
