@@ -60,7 +60,8 @@ namespace Il2CppInterop.Runtime
     static IntPtr GetRandomTipsData(IntPtr manager)
     {
       var list = Get(manager, "tipsDatas");
-      return list == IntPtr.Zero || Count(list) == 0 ? IntPtr.Zero : Item(list, Random.Shared.Next(Count(list)));
+      var count = list == IntPtr.Zero ? 0 : Count(list);
+      return count == 0 ? IntPtr.Zero : Item(list, Random.Shared.Next(count));
     }
 
     static IntPtr ChangeText(IntPtr selector, IntPtr tips)
