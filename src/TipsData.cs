@@ -12,18 +12,18 @@ namespace ST.Tips.ApplicationBusinessRules
     /// does not change the asset, so writes must go through the setter.
     /// </summary>
     public string tipsTitle { get {
-      var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TipsData.NativeFieldInfoPtr_tipsTitle));
+      var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(TipsData.NativeFieldInfoPtr_tipsTitle));
       return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
     } set {
-      var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Stores through the collector's write barrier instead of a plain pointer write, so the
       // native garbage collector sees the new string reference.
       IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(TipsData.NativeFieldInfoPtr_tipsTitle)), IL2CPP.ManagedStringToIl2Cpp(value)); } }
     public string tipsSentence { get {
-      var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TipsData.NativeFieldInfoPtr_tipsSentence));
+      var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(TipsData.NativeFieldInfoPtr_tipsSentence));
       return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
     } set {
-      var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(TipsData.NativeFieldInfoPtr_tipsSentence)), IL2CPP.ManagedStringToIl2Cpp(value)); } }
     
     // Field
@@ -42,7 +42,7 @@ namespace ST.Tips.ApplicationBusinessRules
       // The native object is allocated first, then its native constructor runs on it. A native
       // exception is raised again here as a managed one.
       IntPtr exc = default;
-      IL2CPP.il2cpp_runtime_invoke((IntPtr) ST.Tips.ApplicationBusinessRules.TipsData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) (void*) null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ST.Tips.ApplicationBusinessRules.TipsData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static TipsData()

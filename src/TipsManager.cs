@@ -8,13 +8,13 @@ namespace ST.Tips.ApplicationBusinessRules
   public unsafe class TipsManager : UnityEngine.ScriptableObject
   {
     public Il2CppSystem.Collections.Generic.List<ST.Tips.ApplicationBusinessRules.TipsData> tipsDatas { get {
-      var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TipsManager.NativeFieldInfoPtr_tipsDatas));
+      var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(TipsManager.NativeFieldInfoPtr_tipsDatas));
       var val_ = *(IntPtr*)ptr;
       // A zero field gives null. Otherwise each read creates a new wrapper, so two reads of the
       // same list never return the same managed reference.
       return val_ == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ST.Tips.ApplicationBusinessRules.TipsData>(val_);
     } set {
-      var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Uses the write barrier so the native collector tracks the list reference this field now
       // holds.
       IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(TipsManager.NativeFieldInfoPtr_tipsDatas)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
@@ -29,10 +29,10 @@ namespace ST.Tips.ApplicationBusinessRules
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 908516, XrefRangeEnd = 908521, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public ST.Tips.ApplicationBusinessRules.TipsData GetRandomTipsData()
     {
-      var __this_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      var __this_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = default;
       // The native method takes no arguments, so the argument array is null.
-      var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke((IntPtr) ST.Tips.ApplicationBusinessRules.TipsManager.NativeMethodInfoPtr_GetRandomTipsData_Public_TipsData_0, __this_ptr, (void**) (void*) null, ref exc);
+      var __result = IL2CPP.il2cpp_runtime_invoke(ST.Tips.ApplicationBusinessRules.TipsManager.NativeMethodInfoPtr_GetRandomTipsData_Public_TipsData_0, __this_ptr, null, ref exc);
       // Runs before the result is wrapped, so a native failure arrives as an exception rather than
       // as a null tip.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -49,7 +49,7 @@ namespace ST.Tips.ApplicationBusinessRules
     public TipsManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.Tips.ApplicationBusinessRules.TipsManager>.NativeClassPtr))
     {
       IntPtr exc = default;
-      IL2CPP.il2cpp_runtime_invoke((IntPtr) ST.Tips.ApplicationBusinessRules.TipsManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) (void*) null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ST.Tips.ApplicationBusinessRules.TipsManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static TipsManager()
